@@ -60,10 +60,8 @@ public class SpinCounter
 	
 	public static bool CheckPromo()
 	{
-		string dir = PromoController.FullPath;
-		
 		// Throws if the folder does not exist.
-		var imagesName = Directory.GetFiles(dir)
+		var imagesName = Directory.GetFiles(PromoController.FullPath)
 			.Where(x=> x.EndsWith(PromoController.Extension)).ToArray();
 		
 		return (imagesName.Length > 0);
